@@ -2,7 +2,6 @@
  * Tests of the Engine assembly through reflection, since its types are internal.
  */
 using System;
-using System.Linq;
 using System.Reflection;
 using Xunit;
 
